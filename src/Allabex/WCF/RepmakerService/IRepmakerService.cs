@@ -1,0 +1,7 @@
+namespace Allabex.WCF.RepmakerService.Common
+{
+	public enum ServiceActionType
+	{
+		GenerateReport
+	}
+}
