@@ -1,0 +1,9 @@
+namespace Allabex.ReportManager.ReportCommon
+{
+	public enum ReportStatus
+	{
+		InProgress,
+		Completed,
+		Failed
+	}
+}
